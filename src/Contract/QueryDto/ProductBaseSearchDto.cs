@@ -1,0 +1,53 @@
+using JALNOREL.Utility.ComponentModel;
+using JALNOREL.Utility.Dependency;
+using JALNOREL.Spring.Rest.Dependency;
+using JALNOREL.Utility.Domain;
+
+namespace JALNOREL.Product.Contract.QueryDto
+{
+    /// <summary>
+    /// 产品基础数据搜索数据传输对象
+    /// </summary>
+    public class ProductBaseSearchDto
+    {
+        /// <summary>
+        /// 分页信息
+        /// </summary>
+        public PagingInfoDto PagingInfo { get; set; }
+
+        /// <summary>
+        /// 排序字段
+        /// </summary>
+        public OrderFieldDto OrderField { get; set; }
+
+        /// <summary>
+        /// 关键词
+        /// </summary>
+        public string Keyword { get; set; }
+
+        /// <summary>
+        /// 产品条码信息
+        /// </summary>
+        public string BarCode { get; set; }
+
+        /// <summary>
+        /// 产品分类
+        /// </summary>
+        public int? ProductCategoryId { get; set; }
+
+        /// <summary>
+        /// 产品类型（产品类别【0=普通的产品（限销售）,1=特殊的产品（临床使用）,2=直邮的产品（绿色通道使用）,3=其他,4=直销】）
+        /// </summary>
+        public ProductInfoTypeDto? ProductInfoType { get; set; }
+
+        /// <summary>
+        /// 状态（状态【-1:停用, 1:启用, 0:删目除】）
+        /// </summary>
+        public GeneralStatusDto? Status { get; set; }
+
+        /// <summary>
+        /// 国台主产品：否(0),是(1)
+        /// </summary>
+        public GeneralBooleanDto? IsGTMainProduct { get; set; }
+    }
+}
