@@ -1,0 +1,12 @@
+// Stand-in for Spring.Rest's Spring.Http.Client.WebClientHttpRequestFactory: it carries the
+// request timeout that RestTemplate applies to each call.
+namespace Spring.Http.Client
+{
+    public class WebClientHttpRequestFactory
+    {
+        /// <summary>
+        /// Request timeout in milliseconds; null means no timeout of its own.
+        /// </summary>
+        public int? Timeout { get; set; }
+    }
+}
