@@ -42,9 +42,8 @@ namespace JALNOREL.Product.Client.Clients
         /// </summary>
         public ResultTDto<bool> Cancel(int productSerialCodeBatchId)
         {
-            // The template here has no placeholder, so productSerialCodeBatchId is passed as a URI
-            // variable with nothing to fill.
-            return HttpClient.GetForObject<ResultTDto<bool>>(Method(nameof(Cancel)), productSerialCodeBatchId);
+            // The id fills the {productSerialCodeBatchId} placeholder.
+            return HttpClient.GetForObject<ResultTDto<bool>>(Method($"{nameof(Cancel)}?productSerialCodeBatchId={{productSerialCodeBatchId}}"), productSerialCodeBatchId);
         }
 
         /// <summary>
