@@ -133,7 +133,8 @@ namespace ProductService
             }
             if (action.StartsWith("Delete"))
             {
-                var record = records.FirstOrDefault(r => Text(r["Id"]) == Value(parameters, "Id"));
+                var id = Value(parameters, "Id");
+                var record = records.FirstOrDefault(r => Text(r["Id"]) == id);
                 records.Remove(record);
                 return Result(record != null, record == null ? "记录不存在" : null, record != null);
             }
