@@ -171,15 +171,14 @@ namespace JALNOREL.Product.Contract
         }
         public override bool Equals(object obj)
         {
-            if (obj == null)
+            if (!(obj is ProductBatchDto other))
             {
                 return false;
             }
             else
             {
-                // Compares hash codes only, so a batch equals any object whose hash matches, even
-                // one of another type, and a string collision also counts as equal.
-                return this.GetHashCode() == obj.GetHashCode();
+                // Two batches are equal when they have the same Id.
+                return this.Id == other.Id;
             }
         }
 	}

@@ -42,15 +42,15 @@ namespace JALNOREL.Product.Contract
         }
         public override bool Equals(object obj)
         {
-            if (obj == null)
+            if (!(obj is ProductCategoryDto other))
             {
                 return false;
             }
             else
             {
-                // Equality is a hash match only, so every category with a null Id equals every
-                // other one.
-                return this.GetHashCode() == obj.GetHashCode();
+                // Two categories are equal when they have the same Id; an unsaved one (null Id)
+                // equals only itself.
+                return this.Id == null ? ReferenceEquals(this, other) : this.Id == other.Id;
             }
         }
 	}

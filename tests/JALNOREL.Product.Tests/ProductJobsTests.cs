@@ -44,6 +44,9 @@ namespace JALNOREL.Product.Tests
             Assert.Equal(GeneralStatusDto.Disabled, categories.Get(2).Data.Status);
             Assert.True(categories.IsExistName("红酒", null).Data);
             Assert.False(categories.IsExistName("红酒", 2).Data);
+
+            Assert.Equal(categories.Get(2).Data, categories.Get(2).Data);
+            Assert.Equal(2, new[] { new ProductCategoryDto { Name = "黄酒" }, new ProductCategoryDto { Name = "米酒" } }.Distinct().Count());
         }
 
         [Fact]
