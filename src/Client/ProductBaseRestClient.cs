@@ -47,7 +47,7 @@ namespace JALNOREL.Product.Client
                // 设置带超时的WebClient-
                 HttpClient.RequestFactory = new WebClientHttpRequestFactory()
                 {
-                    Timeout = timeoutSeconds * 1000
+                    Timeout = timeoutSeconds.Value * 1000
                 };
             }
 

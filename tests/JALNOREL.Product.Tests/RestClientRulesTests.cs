@@ -43,7 +43,7 @@ namespace JALNOREL.Product.Tests
             var client = new TimedClient { HttpClient = template, APIAuthKey = "user:password" };
 
             Assert.Equal("ProductBase/Get", client.Call(null));
-            Assert.Null(template.RequestFactory.Timeout);
+            Assert.Equal(0, template.RequestFactory.Timeout);
 
             client.Call(30);
             Assert.Equal(30000, template.RequestFactory.Timeout);

@@ -5,8 +5,8 @@ namespace Spring.Http.Client
     public class WebClientHttpRequestFactory
     {
         /// <summary>
-        /// Request timeout in milliseconds; null means no timeout of its own.
+        /// Request timeout in milliseconds; 0 or less means no timeout of its own.
         /// </summary>
-        public int? Timeout { get; set; }
+        public int Timeout { get; set; }
     }
 }

@@ -61,8 +61,8 @@ namespace Spring.Rest.Client
                 }
             }
 
-            using var timeout = RequestFactory?.Timeout is int milliseconds
-                ? new CancellationTokenSource(milliseconds)
+            using var timeout = RequestFactory?.Timeout > 0
+                ? new CancellationTokenSource(RequestFactory.Timeout)
                 : new CancellationTokenSource();
             using var response = Http.SendAsync(message, timeout.Token).GetAwaiter().GetResult();
             response.EnsureSuccessStatusCode();
