@@ -4,14 +4,11 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// PackagingMaterialDto
+    /// A packaging material record.
     /// </summary>
     [Serializable]
 	public class PackagingMaterialDto
 	{
-        /// <summary>
-        /// A packaging material record.
-        /// </summary>
         public int Id { get; set; }
 
         public string MaterialCode { get; set; }

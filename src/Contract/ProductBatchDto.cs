@@ -5,14 +5,11 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// ProductBatchDto
+    /// A product batch with its costs, prices, commission bounds and inventory figures.
     /// </summary>
 	public class ProductBatchDto
 	{
 
-        /// <summary>
-        /// A product batch with its costs, prices, commission bounds and inventory figures.
-        /// </summary>
         public int Id { get; set; }
 
         public int ProductBaseId { get; set; }

@@ -4,14 +4,11 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// ProductBatchSupplierDto
+    /// Joins a product batch to one supplier; the names are filled in for display.
     /// </summary>
 	public class ProductBatchSupplierDto
 	{
 
-        /// <summary>
-        /// Joins a product batch to one supplier; the names are filled in for display.
-        /// </summary>
         public int Id { get; set; }
 
         public int ProductBatchId { get; set; }

@@ -3,13 +3,10 @@ using JALNOREL.Utility.Domain;
 namespace JALNOREL.Product.Contract
 {
     /// <summary>
-    /// ProductCategoryBindProductBase
+    /// Carries only the product base id used to bind a category.
     /// </summary>
     public class ProductCategoryBindProductBaseDto
     {
-        /// <summary>
-        /// Carries only the product base id used to bind a category.
-        /// </summary>
         public int ProductBaseId { get; set; }
     }
 }

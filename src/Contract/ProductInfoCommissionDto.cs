@@ -4,13 +4,13 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// ProductInfoCommissionDto
+    /// The price and commission of a batch for one department.
     /// </summary>
     [Serializable]
 	public class ProductInfoCommissionDto
 	{
         /// <summary>
-        /// Null before it is saved; holds the price and commission of a batch for one department.
+        /// Null before it is saved.
         /// </summary>
         public int? Id { get; set; }
 

@@ -4,14 +4,11 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// ProductSaleDto
+    /// A sale item built on one product batch, with its own price, limits and shipping rule.
     /// </summary>
     [Serializable]
 	public class ProductSaleDto
 	{
-        /// <summary>
-        /// A sale item built on one product batch, with its own price, limits and shipping rule.
-        /// </summary>
         public int? Id { get; set; }
 
         public ProductBatchDto ProductBatch { get; set; }

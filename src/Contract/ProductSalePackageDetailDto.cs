@@ -4,14 +4,11 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// ProductSalePackageDetailDto
+    /// One sale item line within a package, with its count, weight, price and commission.
     /// </summary>
     [Serializable]
 	public class ProductSalePackageDetailDto
 	{
-        /// <summary>
-        /// One sale item line within a package, with its count, weight, price and commission.
-        /// </summary>
         public int? Id { get; set; }
 
         public int ProductSalePackageId { get; set; }

@@ -4,14 +4,11 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// ProductSalePackageDto
+    /// A package of sale items offered to one sale department for a dated period.
     /// </summary>
     [Serializable]
 	public class ProductSalePackageDto
 	{
-        /// <summary>
-        /// A package of sale items offered to one sale department for a dated period.
-        /// </summary>
         public int? Id { get; set; }
 
         public string Name { get; set; }

@@ -4,15 +4,12 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// ProductSerialCodeBatchDto
+    /// A batch of serial codes issued under one account, with the numbered code range it
+    /// covers.
     /// </summary>
     [Serializable]
 	public class ProductSerialCodeBatchDto
 	{
-        /// <summary>
-        /// A batch of serial codes issued under one account, with the numbered code range it
-        /// covers.
-        /// </summary>
         public int? Id { get; set; }
 
         public int MPWechatId { get; set; }

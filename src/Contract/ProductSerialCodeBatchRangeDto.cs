@@ -4,14 +4,11 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// ProductSerialCodeBatchRangeDto
+    /// One inclusive-looking span of codes inside a serial code batch.
     /// </summary>
     [Serializable]
 	public class ProductSerialCodeBatchRangeDto
 	{
-        /// <summary>
-        /// One inclusive-looking span of codes inside a serial code batch.
-        /// </summary>
         public int? Id { get; set; }
 
         public ProductSerialCodeBatchDto ProductSerialCodeBatch { get; set; }

@@ -4,14 +4,11 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// ProductSerialCodeByValleLorDetailDto
+    /// A single ValleLor code with its statuses, batch identifiers and update times.
     /// </summary>
     [Serializable]
 	public class ProductSerialCodeByValleLorDetailDto
 	{
-        /// <summary>
-        /// A single ValleLor code with its statuses, batch identifiers and update times.
-        /// </summary>
         public int? Id { get; set; }
 
         public int CodeId { get; set; }

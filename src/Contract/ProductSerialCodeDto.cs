@@ -5,14 +5,11 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// ProductSerialCodeDto
+    /// A product serial code, which may hold nested child codes through ProductSerialCodes.
     /// </summary>
     [Serializable]
 	public class ProductSerialCodeDto
 	{
-        /// <summary>
-        /// A product serial code, which may hold nested child codes through ProductSerialCodes.
-        /// </summary>
         public int? Id { get; set; }
 
         /// <summary>

@@ -4,14 +4,11 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// SupplierDto
+    /// Suppliers form a tree through ParentId, with parent and child id lists kept beside it.
     /// </summary>
     [Serializable]
 	public class SupplierDto
 	{
-        /// <summary>
-        /// Suppliers form a tree through ParentId, with parent and child id lists kept beside it.
-        /// </summary>
         public int? Id { get; set; }
 
         /// <summary>

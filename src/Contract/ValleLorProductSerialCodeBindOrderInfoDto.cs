@@ -4,14 +4,11 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// ValleLorProductSerialCodeBindOrderInfoDto
+    /// Records one ValleLor serial code detail bound to an order, with the code's texts copied
+    /// in.
     /// </summary>
 	public class ValleLorProductSerialCodeBindOrderInfoDto
 	{
-        /// <summary>
-        /// Records one ValleLor serial code detail bound to an order, with the code's texts copied
-        /// in.
-        /// </summary>
         public int Id { get; set; }
 
         public int ProductSerialCodeByValleLorId { get; set; }

@@ -4,14 +4,11 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// ValleLorProductSerialCodeBindProductInfoDto
+    /// Records one ValleLor serial code detail bound to a sale item, with the code's texts
+    /// copied in.
     /// </summary>
 	public class ValleLorProductSerialCodeBindProductInfoDto
 	{
-        /// <summary>
-        /// Records one ValleLor serial code detail bound to a sale item, with the code's texts
-        /// copied in.
-        /// </summary>
         public int Id { get; set; }
 
         public int ProductSerialCodeByValleLorId { get; set; }

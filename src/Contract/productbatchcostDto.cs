@@ -4,13 +4,10 @@ namespace JALNOREL.Product.Contract
 {
 
     /// <summary>
-    /// productbatchcostDto
+    /// One cost line of a product batch, charged to a using department.
     /// </summary>
 	public class productbatchcostDto
 	{
-        /// <summary>
-        /// One cost line of a product batch, charged to a using department.
-        /// </summary>
         public int Id { get; set; }
 
         public int ProductBatchId { get; set; }
