@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using JALNOREL.Utility.Security;
 using Spring.Http.Client;
-using Spring.Http.Converters;
 using Spring.Http.Converters.Json;
 using Spring.Rest.Client;
 
@@ -62,7 +61,7 @@ namespace JALNOREL.Product.Client
                 HttpClient.RequestInterceptors.Add(new BasicSigningRequestInterceptor(Encrypt.Base64Encrypt(this.APIAuthKey)));
 
                 HttpClient.MessageConverters.Clear();
-                HttpClient.MessageConverters.Add((IHttpMessageConverter)new NJsonHttpMessageConverter());
+                HttpClient.MessageConverters.Add(new NJsonHttpMessageConverter());
             }
 
             // Empty or whitespace parts are skipped. With ComponentName "product", Version "v1"
