@@ -18,13 +18,13 @@ namespace JALNOREL.Product.Contract.Welnonix.APIDto
             {
                 // Any specification outside 1 to 3, including 0 when the field is absent, falls to
                 // the default label rather than throwing.
-                switch (specification)
+                switch ((ProductSerialCodeByValleLorDetailSpecificationDto)specification)
                 {
-                    case 1:
+                    case ProductSerialCodeByValleLorDetailSpecificationDto.Box:
                         return "箱";
-                    case 2:
+                    case ProductSerialCodeByValleLorDetailSpecificationDto.SmallBox:
                         return "盒";
-                    case 3:
+                    case ProductSerialCodeByValleLorDetailSpecificationDto.Bottle:
                         return "瓶";
                     default:
                         return "未知";
@@ -63,17 +63,17 @@ namespace JALNOREL.Product.Contract.Welnonix.APIDto
             get
             {
                 // Unlisted codes, including 0 when the field is absent, map to the default label.
-                switch (compositeStatus)
+                switch ((ProductSerialCodeByValleLorDetailCompositeStatusDto)compositeStatus)
                 {
-                    case 1:
+                    case ProductSerialCodeByValleLorDetailCompositeStatusDto.Normal:
                         return "正常查询";
-                    case 2:
+                    case ProductSerialCodeByValleLorDetailCompositeStatusDto.Unactivated:
                         return "未激活";
-                    case 3:
+                    case ProductSerialCodeByValleLorDetailCompositeStatusDto.NotBound:
                         return "未绑定经销商";
-                    case 4:
+                    case ProductSerialCodeByValleLorDetailCompositeStatusDto.NotAssociated:
                         return "未关联";
-                    case 5:
+                    case ProductSerialCodeByValleLorDetailCompositeStatusDto.Abnormal:
                         return "安心码异常";
                     default:
                         return "未知";
